@@ -26,6 +26,7 @@ namespace Ft2dAdms8
 			InitializeComponent();
 
 			memWork = mainData;
+			cpuType = cType;
 		}
 
 		private void SetForm_Load(object sender, System.EventArgs e)
