@@ -176,9 +176,8 @@ namespace Ft2dAdms8
             {
                 for (i = 0; i < BANK_NAME_BANK_NUM; i++)
                 {
-                    // Width stays 0 even though code bytes are filled, so the preset text is
-                    // stored but reports as zero length.
-                    bankNameWidth[i] = 0;
+                    // The preset text is "BANK" and the bank number: 5 positions, or 6 from bank 10.
+                    bankNameWidth[i] = (i < 9) ? 5 : 6;
                     bankNameCode[i, 0] = 0x0B;
                     bankNameCode[i, 1] = 0x0A;
                     bankNameCode[i, 2] = 0x17;
