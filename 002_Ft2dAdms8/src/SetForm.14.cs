@@ -739,7 +739,7 @@ namespace Ft2dAdms8
         /// </summary>
         private void setComboIndex(ComboBox cmb, int index)
         {
-            if (index < cmb.Items.Count)
+            if ((index >= 0) && (index < cmb.Items.Count))
             {
                 cmb.SelectedIndex = index;
             }
