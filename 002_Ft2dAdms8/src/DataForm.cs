@@ -42,7 +42,7 @@ namespace Ft2dAdms8
 			this.ClientSize = new System.Drawing.Size(320, 120);
 			this.Controls.Add(this.btn_SetMode);
 			this.Name = "DataForm";
-			this.Text = "Ft2dAdms8";
+			this.Text = "Radio data";
 			this.ResumeLayout(false);
 		}
 
