@@ -28,17 +28,7 @@ namespace Ft2dAdms8
 
         private void dgv_Category_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            // The grid reuses one editing box for every cell, so the filter is removed first and
-            // given back only for the category name column.
-            TextBox textBox = e.Control as TextBox;
-            if (textBox != null)
-            {
-                textBox.KeyPress -= new KeyPressEventHandler(key_chk_AsciiText);
-                if (dgv_Category.CurrentCell.ColumnIndex == 1)
-                {
-                    textBox.KeyPress += new KeyPressEventHandler(key_chk_AsciiText);
-                }
-            }
+            setCellKeyFilter(e.Control, key_chk_AsciiText, dgv_Category.CurrentCell.ColumnIndex == 1);
         }
 
         /// <summary>
@@ -65,27 +55,28 @@ namespace Ft2dAdms8
 
         private void dgv_DtmfSelect_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            TextBox textBox = e.Control as TextBox;
-            if (textBox != null)
-            {
-                textBox.KeyPress -= new KeyPressEventHandler(key_chk_Dtmf);
-                if (dgv_DtmfSelect.CurrentCell.ColumnIndex == 1)
-                {
-                    textBox.KeyPress += new KeyPressEventHandler(key_chk_Dtmf);
-                }
-            }
+            setCellKeyFilter(e.Control, key_chk_Dtmf, dgv_DtmfSelect.CurrentCell.ColumnIndex == 1);
         }
 
         private void dgv_Group_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             // Columns 1 and 2 of the ID grid hold the two dpidInfo strings of a row.
-            TextBox textBox = e.Control as TextBox;
+            setCellKeyFilter(e.Control, key_chk_AsciiText, dgv_DP_ID.CurrentCell.ColumnIndex > 0);
+        }
+
+        /// <summary>
+        /// A grid reuses one editing box for every cell, so the filter is removed first and given
+        /// back only for the column that needs it. A check-box cell has no text box.
+        /// </summary>
+        private void setCellKeyFilter(Control control, KeyPressEventHandler filter, bool attach)
+        {
+            TextBox textBox = control as TextBox;
             if (textBox != null)
             {
-                textBox.KeyPress -= new KeyPressEventHandler(key_chk_AsciiText);
-                if (dgv_DP_ID.CurrentCell.ColumnIndex > 0)
+                textBox.KeyPress -= filter;
+                if (attach)
                 {
-                    textBox.KeyPress += new KeyPressEventHandler(key_chk_AsciiText);
+                    textBox.KeyPress += filter;
                 }
             }
         }
@@ -107,28 +98,12 @@ namespace Ft2dAdms8
         private void dgv_MemoryBank_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             // Only the bank name column has a text box; the bank-link column is a check box.
-            TextBox textBox = e.Control as TextBox;
-            if (textBox != null)
-            {
-                textBox.KeyPress -= new KeyPressEventHandler(key_chk_MemoryBankName);
-                if (dgv_MemoryBank.CurrentCell.ColumnIndex == 0)
-                {
-                    textBox.KeyPress += new KeyPressEventHandler(key_chk_MemoryBankName);
-                }
-            }
+            setCellKeyFilter(e.Control, key_chk_MemoryBankName, dgv_MemoryBank.CurrentCell.ColumnIndex == 0);
         }
 
         private void dgv_messageSave_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            TextBox textBox = e.Control as TextBox;
-            if (textBox != null)
-            {
-                textBox.KeyPress -= new KeyPressEventHandler(key_chk_AsciiText);
-                if (dgv_messageSave.CurrentCell.ColumnIndex == 1)
-                {
-                    textBox.KeyPress += new KeyPressEventHandler(key_chk_AsciiText);
-                }
-            }
+            setCellKeyFilter(e.Control, key_chk_AsciiText, dgv_messageSave.CurrentCell.ColumnIndex == 1);
         }
 
         private void grb_TxRx_Enter(object sender, EventArgs e)
