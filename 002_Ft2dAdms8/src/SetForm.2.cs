@@ -125,8 +125,11 @@ namespace Ft2dAdms8
                     s = dgv_MemoryBank.Rows[i].Cells[0].Value.ToString();
 
                     // The conversion also writes the stored width of this bank name, so the code
-                    // and width for a row are always set together.
-                    mojiConv.cnvDisplayToMemory(ref bt, ref memWork.memData.bankNameWidth[i], 16, s);
+                    // and width for a row are always set together; a rejected name keeps both.
+                    if (!mojiConv.cnvDisplayToMemory(ref bt, ref memWork.memData.bankNameWidth[i], 16, s))
+                    {
+                        continue;
+                    }
 
                     for (col = 0; col < 16; col++)
                     {

@@ -25,9 +25,9 @@ namespace Ft2dAdms8.Tests
 			return data;
 		}
 
-		static SetForm Open(MemoryDataBase data)
+		static SetForm Open(MemoryDataBase data, byte cpuType = Ft2dAdms8Def.CPU_TYPE_01_CODE)
 		{
-			SetForm form = new SetForm(ref data, Ft2dAdms8Def.CPU_TYPE_01_CODE);
+			SetForm form = new SetForm(ref data, cpuType);
 			form.Show();
 			Application.DoEvents();
 			return form;
@@ -39,9 +39,9 @@ namespace Ft2dAdms8.Tests
 			Application.DoEvents();
 		}
 
-		static T Ctl<T>(SetForm form, string name)
+		static T Ctl<T>(Form form, string name)
 		{
-			return (T)typeof(SetForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 		}
 
 		/// <summary>
@@ -160,6 +160,8 @@ namespace Ft2dAdms8.Tests
 			Ctl<DataGridView>(form, "dgv_messageSave").Rows[1].Cells[1].Value = "QSL";
 			Ctl<DataGridView>(form, "dgv_MemoryBank").Rows[0].Cells[0].Value = "HOME";
 			Ctl<DataGridView>(form, "dgv_MemoryBank").Rows[1].Cells[1].Value = "1";
+			Ctl<DataGridView>(form, "dgv_MemoryBank").Rows[2].Cells[0].Value = "AB-C";
+			Ctl<DataGridView>(form, "dgv_MemoryBank").Rows[3].Cells[0].Value = "QRP";
 			Close(form);
 
 			Assert.Equal(new byte[] { 1, 2, 14, 15, 0xFF }, new byte[] {
@@ -171,10 +173,15 @@ namespace Ft2dAdms8.Tests
 			Assert.Equal(0x11, data.memData.bankNameCode[0, 0]);
 			Assert.Equal(1, data.setData.setModeBankLink[1]);
 			Assert.Equal(0, data.setData.setModeBankLink[0]);
+			Assert.Equal(5, data.memData.bankNameWidth[2]);
+			Assert.Equal(3, data.memData.bankNameCode[2, 4]);
+			Assert.Equal(3, data.memData.bankNameWidth[3]);
+			Assert.Equal(0x1A, data.memData.bankNameCode[3, 0]);
 
 			form = Open(data);
 			Assert.Equal("12*#", Ctl<DataGridView>(form, "dgv_DtmfSelect").Rows[0].Cells[1].Value);
 			Assert.Equal("HOME", Ctl<DataGridView>(form, "dgv_MemoryBank").Rows[0].Cells[0].Value);
+			Assert.Equal("BANK3", Ctl<DataGridView>(form, "dgv_MemoryBank").Rows[2].Cells[0].Value);
 			Assert.Equal("1", Ctl<DataGridView>(form, "dgv_MemoryBank").Rows[1].Cells[1].Value);
 			Close(form);
 		}
@@ -241,6 +248,25 @@ namespace Ft2dAdms8.Tests
 			freq.DownButton();
 			Assert.Equal(146m, freq.Value);
 			Close(form);
+		}
+
+		[Fact]
+		public void MainWindowMakesTheImageOfTheChosenVariant()
+		{
+			DataForm main = new DataForm();
+			main.Show();
+			Application.DoEvents();
+			Ctl<ComboBox>(main, "cmb_CpuType").SelectedIndex = 1;
+			MemoryDataBase data = Ctl<MemoryDataBase>(main, "data");
+			Assert.All(data.memData.bankNameWidth, width => Assert.Equal(0, width));
+
+			SetForm form = Open(data, Ctl<byte>(main, "cpuType"));
+			NumericUpDown freq = Ctl<NumericUpDown>(form, "num_WiresX_RptWiresFreq");
+			freq.Value = 146m;
+			freq.UpButton();
+			Assert.Equal(146.005m, freq.Value);
+			Close(form);
+			main.Close();
 		}
 
 		[Fact]
