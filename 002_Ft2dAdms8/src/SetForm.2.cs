@@ -188,7 +188,7 @@ namespace Ft2dAdms8
             memWork.setData.setModeOnTimer = (byte)cmb_Config_OnTimer.SelectedIndex;
         }
         /// <summary>
-        /// The hour is stored only when it falls in 0 to 23. An out-of-range entry goes through
+        /// The hour is stored only when it falls in 0 to 23. Any other entry goes through
         /// error_InputCommon with the last stored hour, so the box can show the previous value. An
         /// empty box stores 0.
         /// </summary>
@@ -198,8 +198,7 @@ namespace Ft2dAdms8
 
             if (txt_Config_OnTimerH.Text != null && txt_Config_OnTimerH.Text != "")
             {
-                val = int.Parse(txt_Config_OnTimerH.Text);
-                if (val >= 0 && val <= 23)
+                if (int.TryParse(txt_Config_OnTimerH.Text, out val) && val >= 0 && val <= 23)
                 {
                     memWork.setData.setModeOnTimerHour = int.Parse(txt_Config_OnTimerH.Text);
                 }
@@ -215,7 +214,7 @@ namespace Ft2dAdms8
         }
 
         /// <summary>
-        /// The minute must fall in 0 to 59. An empty box stores 0, and an out-of-range entry is
+        /// The minute must fall in 0 to 59. An empty box stores 0, and any other entry is
         /// handed back with the last stored minute.
         /// </summary>
         private void txt_Config_OnTimerM_TextChanged(object sender, EventArgs e)
@@ -224,8 +223,7 @@ namespace Ft2dAdms8
 
             if (txt_Config_OnTimerM.Text != null && txt_Config_OnTimerM.Text != "")
             {
-                val = int.Parse(txt_Config_OnTimerM.Text);
-                if (val >= 0 && val <= 59)
+                if (int.TryParse(txt_Config_OnTimerM.Text, out val) && val >= 0 && val <= 59)
                 {
                     memWork.setData.setModeOnTimerMin = int.Parse(txt_Config_OnTimerM.Text);
                 }
@@ -255,8 +253,7 @@ namespace Ft2dAdms8
 
             if (txt_Config_OffTimerH.Text != null && txt_Config_OffTimerH.Text != "")
             {
-                val = int.Parse(txt_Config_OffTimerH.Text);
-                if (val >= 0 && val <= 23)
+                if (int.TryParse(txt_Config_OffTimerH.Text, out val) && val >= 0 && val <= 23)
                 {
                     memWork.setData.setModeOffTimerHour = int.Parse(txt_Config_OffTimerH.Text);
                 }
@@ -281,8 +278,7 @@ namespace Ft2dAdms8
 
             if (txt_Config_OffTimerM.Text != null && txt_Config_OffTimerM.Text != "")
             {
-                val = int.Parse(txt_Config_OffTimerM.Text);
-                if (val >= 0 && val <= 59)
+                if (int.TryParse(txt_Config_OffTimerM.Text, out val) && val >= 0 && val <= 59)
                 {
                     memWork.setData.setModeOffTimerMin = int.Parse(txt_Config_OffTimerM.Text);
                 }
@@ -678,12 +674,12 @@ namespace Ft2dAdms8
 
         /// <summary>
         /// This uses the same index mapping as the A band: Analog 0, AMS 2, and DN or VW 1. It
-        /// toggles the same shared AMS transmit-mode combo, so the band changed last decides
-        /// whether that combo is enabled.
+        /// enables the same AMS transmit-mode combo, and disables it only while the A band,
+        /// whose fields that combo writes, is not in AMS either.
         /// </summary>
         private void cmb_Digital_BbandMode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmb_Digital_BbandMode.SelectedIndex != 1)
+            if (cmb_Digital_BbandMode.SelectedIndex != 1 && cmb_Digital_AbandMode.SelectedIndex != 1)
             {
                 cmb_Digital_AMS_TxMode.Enabled = false;
                 lbl_Digital_AMS_TxMode.Enabled = false;
@@ -854,14 +850,14 @@ namespace Ft2dAdms8
             col = this.dgv_messageSave.CurrentCell.ColumnIndex;
             row = this.dgv_messageSave.CurrentCell.RowIndex;
 
-            // An empty cell returns early and keeps the saved message. Only columns after column 1
-            // are written to gmMessageSave.
+            // An empty cell returns early and keeps the saved message. Only column 1 holds the
+            // message written to gmMessageSave.
             if (dgv_messageSave[col, row].Value == null || dgv_messageSave[col, row].Value.ToString() == "")
             {
                 return;
             }
 
-            if (col > 1 && dgv_messageSave.Rows[row].Cells[col].Value != null)
+            if (col == 1 && dgv_messageSave.Rows[row].Cells[col].Value != null)
             {
                 memWork.setData.gmMessageSave[row] = dgv_messageSave.Rows[row].Cells[col].Value.ToString();
             }

@@ -429,6 +429,12 @@ namespace Ft2dAdms8
             digitalGmWiresXLanguage = 0;
             digitalWiresXSearch = 0;
             digitalAMSTxMode = 0;
+            digitalPresetMode = 0;
+            digitalPresetBand = 0;
+            digitalPresetStepVHF = 0;
+            digitalPresetStepUHF = 0;
+            digitalStandbyBeep = 0;
+            digitalBbandMode = 0;
             dgidRX = 0;
             dgidTX = 0;
             setModeOpMsgType = 0;
@@ -483,6 +489,7 @@ namespace Ft2dAdms8
             setModeSaveRX = 0;
             setModeScanRestart = 0;
             setModeMute = 0;
+            setModeDialKnob = 0;
             setModeSmeterSymbol = 0;
             setModeBandScope = 0;
             setModeTOT = 0;
@@ -512,6 +519,7 @@ namespace Ft2dAdms8
             setModeAmANT = 0;
             setModeBackTrack = 0;
             setModeSPSelect = 0;
+            setModeLampSave = 0;
             setModeVibratorType = 0;
             setModeBusyLedAband = 0;
             setModeBusyLedBband = 0;

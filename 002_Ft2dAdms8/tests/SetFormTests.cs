@@ -114,6 +114,7 @@ namespace Ft2dAdms8.Tests
 			callsign.Text = "JA1ABC-3";
 
 			Assert.Equal(1, ClosingMessageBoxes(() => hour.Text = "24"));
+			Assert.Equal(1, ClosingMessageBoxes(() => hour.Text = "-"));
 			Assert.Equal(1, ClosingMessageBoxes(() => password.Text = "012G"));
 			callsign.Text = "JA1ABC-16";
 			Assert.Equal(1, ClosingMessageBoxes(() => form.ValidateChildren()));
@@ -142,6 +143,8 @@ namespace Ft2dAdms8.Tests
 			mode.SelectedIndex = 1;
 			Assert.Equal(2, data.setData.digitalAbandMode);
 			Assert.Equal(1, data.setData.AbandCommonAnalogDigital);
+			Assert.True(Ctl<ComboBox>(form, "cmb_Digital_AMS_TxMode").Enabled);
+			Ctl<ComboBox>(form, "cmb_Digital_BbandMode").SelectedIndex = 2;
 			Assert.True(Ctl<ComboBox>(form, "cmb_Digital_AMS_TxMode").Enabled);
 
 			Ctl<ComboBox>(form, "cmb_DG_ID").SelectedIndex = 0;
