@@ -9,7 +9,8 @@ namespace Ft2dAdms8
     public partial class SetForm : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Creates all controls and suspends their layout before the numbered parts run.
+		/// Creates all controls and suspends their layout; the Initialize methods called at its end
+		/// lay them out.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -843,15 +844,15 @@ this.grb_SmartBeaconing2.SuspendLayout();
 this.grb_SmartBeaconing3.SuspendLayout();
 ((System.ComponentModel.ISupportInitialize)(this.nud_SmartBeaconing3_TurnTime)).BeginInit();
 ((System.ComponentModel.ISupportInitialize)(this.nud_SmartBeaconing3_TurnSlope)).BeginInit();
-this.InitializeComponentPart2();
-this.InitializeComponentPart3();
-this.InitializeComponentPart4();
-this.InitializeComponentPart5();
-this.InitializeComponentPart6();
-this.InitializeComponentPart7();
-this.InitializeComponentPart8();
-this.InitializeComponentPart9();
-this.InitializeComponentPart10();
+this.InitializeSettingTab();
+this.InitializeSettingGroups();
+this.InitializeGmWiresXTab();
+this.InitializeMyPosition();
+this.InitializeAprsMessages();
+this.InitializeAprsCommon();
+this.InitializeAprsRinger();
+this.InitializeDigiPath();
+this.InitializeMemoryTab();
 }
 	}
 }

@@ -2,7 +2,7 @@ namespace Ft2dAdms8
 {
     public partial class SetForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeSettingGroups()
         {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

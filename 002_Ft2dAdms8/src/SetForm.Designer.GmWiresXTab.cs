@@ -14,7 +14,7 @@ namespace Ft2dAdms8
         /// Lays out grid, digital and GPS controls; frequency spinner covers 137–470 in steps of
         /// 0.02.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeGmWiresXTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -13,7 +13,7 @@ namespace Ft2dAdms8
         //  初期化メソッド
         //
         //==============================================
-        private void InitializeComponentPart9()
+        private void InitializeDigiPath()
         {
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));

@@ -11,7 +11,7 @@ namespace Ft2dAdms8
         /// <summary>
         /// Control text, layout and list items all load from SetForm's resources.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeAprsMessages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
             resources.ApplyResources(this.label231, "label231");

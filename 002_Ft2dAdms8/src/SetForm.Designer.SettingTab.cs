@@ -8,7 +8,7 @@ namespace Ft2dAdms8
         /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
         /// コード エディタで変更しないでください。
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeSettingTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Ft2dAdms8.SetForm));
             ((System.ComponentModel.ISupportInitialize)(this.nud_SmartBeaconing3_TurnAngle)).BeginInit();

@@ -11,7 +11,7 @@ namespace Ft2dAdms8
 	{
 		#region コンポーネントの初期化 / Initialize components
 
-		void InitializeComponentPart7()
+		void InitializeAprsCommon()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
 

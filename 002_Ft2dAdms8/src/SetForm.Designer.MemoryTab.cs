@@ -2,7 +2,7 @@ namespace Ft2dAdms8
 {
     partial class SetForm
     {
-        private void InitializeComponentPart10()
+        private void InitializeMemoryTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -2,7 +2,7 @@ namespace Ft2dAdms8
 {
     public partial class SetForm : System.Windows.Forms.Form
     {
-		private void InitializeComponentPart8()
+		private void InitializeAprsRinger()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
 			this.cmb_AprsPopup_Group.Items.AddRange(new object[] {

@@ -10,7 +10,7 @@ namespace Ft2dAdms8
         /// Every position text box shares txt_Num_KeyPress; hemisphere combo boxes allow only their
         /// two listed items.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeMyPosition()
         {
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(global::Ft2dAdms8.SetForm));
             this.grb_MyPosition.Controls.Add(this.txt_MyPosition_P7LanMM2);
