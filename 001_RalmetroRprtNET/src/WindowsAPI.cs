@@ -4,13 +4,10 @@ using System.Runtime.InteropServices;
 
 namespace Ralmetro.RprtNET {
 	/// <summary>
+	/// ポイント情報を保持する
 	/// Sequential layout keeps the field order that native calls expect for this structure.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
-
-	/// <summary>
-	/// ポイント情報を保持する
-	/// </summary>
 	public struct POINT
 	{
 		/// <summary>
@@ -46,12 +43,10 @@ namespace Ralmetro.RprtNET {
 	}
 
 	/// <summary>
+	/// サイズ情報を保持する
 	/// Sequential layout keeps cx before cy for native calls.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
-	/// <summary>
-	/// サイズ情報を保持する
-	/// </summary>
 	public struct SIZE
 	{
 		/// <summary>
@@ -87,12 +82,10 @@ namespace Ralmetro.RprtNET {
 	}
 
 	/// <summary>
+	/// 矩形情報を保持する
 	/// Sequential layout matches the native left, top, right, bottom order.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
-	/// <summary>
-	/// 矩形情報を保持する
-	/// </summary>
 	public struct RECT
 	{
 		/// <summary>
