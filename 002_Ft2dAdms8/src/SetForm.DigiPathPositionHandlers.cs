@@ -419,7 +419,7 @@ namespace Ft2dAdms8
             // Shifting the tens digit left by 4 places it in the high nibble. For 5 tens this
             // gives 0x50, and OR-ing in 9 units gives 0x59.
             wkH = (byte)(wk10 << 4);
-            wkL = (byte)(wkNum);
+            wkL = wkNum;
 
             return((byte)(wkH | wkL));
         }

@@ -586,7 +586,7 @@ namespace Ft2dAdms8
         /// </summary>
         private void chk_BankLink()
         {
-            for (int i = 0; i < 24; i++)
+            for (int i = 0; i < Memory.MEM_BANK_NUM; i++)
             {
                 object value = dgv_MemoryBank.Rows[i].Cells[1].Value;
                 if (value != null && value.ToString() == "1")

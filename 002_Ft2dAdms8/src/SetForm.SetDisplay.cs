@@ -112,11 +112,11 @@ namespace Ft2dAdms8
             setComboIndex(cmb_Signaling_PagerTxCode2, memWork.setData.setModePegerSendCode2);
 
             // DTMFﾒﾓﾘｰ
-            for (i = 0; i < 10; i++)
+            for (i = 0; i < SetMode.DTMF_CH_NUM; i++)
             {
                 // Each code indexes tbl_Dtmf, and 0xFF marks the end of the memory.
                 s = "";
-                for (col = 0; col < 16; col++)
+                for (col = 0; col < SetMode.DTMF_CODE_NUM; col++)
                 {
                     if (memWork.setData.dtmfMemCode[i, col] >= tbl_Dtmf.Length)
                     {
@@ -212,20 +212,20 @@ namespace Ft2dAdms8
             presetFreqPrev = num_WiresX_RptWiresFreq.Value;
 
             // WiresXｶﾃｺﾞﾘ情報
-            for (i = 0; i < 5; i++)
+            for (i = 0; i < SetMode.WIRES_X_NUM; i++)
             {
                 dgv_Category.Rows[i].Cells[1].Value = memWork.setData.wiresXCategoryName[i];
             }
 
             // WiresXｸﾞﾙｰﾌﾟ情報
-            for (i = 0; i < 24; i++)
+            for (i = 0; i < SetMode.DPID_NUM; i++)
             {
                 dgv_DP_ID.Rows[i].Cells[1].Value = memWork.setData.dpidInfo[i, 0];
                 dgv_DP_ID.Rows[i].Cells[2].Value = memWork.setData.dpidInfo[i, 1];
             }
 
             // GMﾒｯｾｰｼﾞｾｰﾌﾞ
-            for (i = 0; i < 10; i++)
+            for (i = 0; i < SetMode.GM_MSG_SAVE_NUM; i++)
             {
                 dgv_messageSave.Rows[i].Cells[1].Value = memWork.setData.gmMessageSave[i];
             }
@@ -336,15 +336,15 @@ namespace Ft2dAdms8
             // Memory tab
             //----------------------------------------------------------------------------------
             // ﾒﾓﾘｰﾊﾞﾝｸ名 and bank link
-            byte[] bt = new byte[16];
+            byte[] bt = new byte[Memory.BANK_NAME_WIDTH_NUM];
 
-            for (i = 0; i < 24; i++)
+            for (i = 0; i < Memory.BANK_NAME_BANK_NUM; i++)
             {
-                for (col = 0; col < 16; col++)
+                for (col = 0; col < Memory.BANK_NAME_WIDTH_NUM; col++)
                 {
                     bt[col] = memWork.memData.bankNameCode[i, col];
                 }
-                dgv_MemoryBank.Rows[i].Cells[0].Value = mojiConv.cnvMemoryToDisplay(bt, memWork.memData.bankNameWidth[i], 16);
+                dgv_MemoryBank.Rows[i].Cells[0].Value = mojiConv.cnvMemoryToDisplay(bt, memWork.memData.bankNameWidth[i], Memory.BANK_NAME_WIDTH_NUM);
                 dgv_MemoryBank.Rows[i].Cells[1].Value = (memWork.setData.setModeBankLink[i] != 0) ? "1" : "0";
             }
 

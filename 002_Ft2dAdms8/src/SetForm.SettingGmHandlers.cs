@@ -21,7 +21,7 @@ namespace Ft2dAdms8
             char[] c = new char[16];
 
             // DTMFﾒﾓﾘｰ
-            for (i = 0; i < 10; i++)
+            for (i = 0; i < SetMode.DTMF_CH_NUM; i++)
             {
                 // Each DTMF memory holds 16 positions. Every character typed is stored as its
                 // index in tbl_Dtmf, and unused positions are filled with 255. For example, typing
@@ -31,7 +31,7 @@ namespace Ft2dAdms8
                 if (dgv_DtmfSelect.Rows[i].Cells[1].Value != null)
                 {
                     c = dgv_DtmfSelect.Rows[i].Cells[1].Value.ToString().ToCharArray();
-                    for (col = 0; col < 16; col++)
+                    for (col = 0; col < SetMode.DTMF_CODE_NUM; col++)
                     {
                         // Only the first 16 characters are used. Anything longer is dropped,
                         // because col never reaches 16.
@@ -57,7 +57,7 @@ namespace Ft2dAdms8
                 else
                 {
                     // An empty cell clears the whole memory with 255 in all 16 positions.
-                    for (col = 0; col < 16; col++)
+                    for (col = 0; col < SetMode.DTMF_CODE_NUM; col++)
                     {
                         memWork.setData.dtmfMemCode[i, col] = 255;
                     }
@@ -65,7 +65,7 @@ namespace Ft2dAdms8
             }
 
             // WiresXｶﾃｺﾞﾘ情報
-            for (i = 0; i < 5; i++)
+            for (i = 0; i < SetMode.WIRES_X_NUM; i++)
             {
                 if (dgv_Category.Rows[i].Cells[1].Value != null)
                 {
@@ -79,7 +79,7 @@ namespace Ft2dAdms8
             }
 
             // WiresXｸﾞﾙｰﾌﾟ情報
-            for (i = 0; i < 24; i++)
+            for (i = 0; i < SetMode.DPID_NUM; i++)
             {
                 // Column 1 and column 2 of each group row fill slots 0 and 1 of dpidInfo for that
                 // row.
@@ -103,7 +103,7 @@ namespace Ft2dAdms8
             }
 
             // GMﾒｯｾｰｼﾞｾｰﾌﾞ
-            for (i = 0; i < 10; i++)
+            for (i = 0; i < SetMode.GM_MSG_SAVE_NUM; i++)
             {
                 if (dgv_messageSave.Rows[i].Cells[1].Value != null)
                 {
@@ -111,14 +111,14 @@ namespace Ft2dAdms8
                 }
                 else
                 {
-                    memWork.setData.gmMessageSave[i] = s = "";
+                    memWork.setData.gmMessageSave[i] = "";
                 }
             }
 
             // ﾒﾓﾘｰﾊﾞﾝｸ名
-            byte[] bt = new byte[16];
+            byte[] bt = new byte[Memory.BANK_NAME_WIDTH_NUM];
 
-            for (i = 0; i < 24; i++)
+            for (i = 0; i < Memory.BANK_NAME_BANK_NUM; i++)
             {
                 if (dgv_MemoryBank.Rows[i].Cells[0].Value != null)
                 {
@@ -126,12 +126,12 @@ namespace Ft2dAdms8
 
                     // The conversion also writes the stored width of this bank name, so the code
                     // and width for a row are always set together; a rejected name keeps both.
-                    if (!mojiConv.cnvDisplayToMemory(ref bt, ref memWork.memData.bankNameWidth[i], 16, s))
+                    if (!mojiConv.cnvDisplayToMemory(ref bt, ref memWork.memData.bankNameWidth[i], Memory.BANK_NAME_WIDTH_NUM, s))
                     {
                         continue;
                     }
 
-                    for (col = 0; col < 16; col++)
+                    for (col = 0; col < Memory.BANK_NAME_WIDTH_NUM; col++)
                     {
                         memWork.memData.bankNameCode[i, col] = bt[col];
                     }
@@ -140,9 +140,9 @@ namespace Ft2dAdms8
                 {
                     // A bank with no name is stored as 16 bytes of 255. Its width entry is left as
                     // it was.
-                    for (col = 0; col < 16; col++)
+                    for (col = 0; col < Memory.BANK_NAME_WIDTH_NUM; col++)
                     {
-                        memWork.memData.bankNameCode[i, col] = 255;
+                        memWork.memData.bankNameCode[i, col] = mojiConvert.MOJI_CODE_NON;
                     }
                 }
             }
@@ -200,7 +200,7 @@ namespace Ft2dAdms8
             {
                 if (int.TryParse(txt_Config_OnTimerH.Text, out val) && val >= 0 && val <= 23)
                 {
-                    memWork.setData.setModeOnTimerHour = int.Parse(txt_Config_OnTimerH.Text);
+                    memWork.setData.setModeOnTimerHour = val;
                 }
                 else
                 {
@@ -225,7 +225,7 @@ namespace Ft2dAdms8
             {
                 if (int.TryParse(txt_Config_OnTimerM.Text, out val) && val >= 0 && val <= 59)
                 {
-                    memWork.setData.setModeOnTimerMin = int.Parse(txt_Config_OnTimerM.Text);
+                    memWork.setData.setModeOnTimerMin = val;
                 }
                 else
                 {
@@ -255,7 +255,7 @@ namespace Ft2dAdms8
             {
                 if (int.TryParse(txt_Config_OffTimerH.Text, out val) && val >= 0 && val <= 23)
                 {
-                    memWork.setData.setModeOffTimerHour = int.Parse(txt_Config_OffTimerH.Text);
+                    memWork.setData.setModeOffTimerHour = val;
                 }
                 else
                 {
@@ -280,7 +280,7 @@ namespace Ft2dAdms8
             {
                 if (int.TryParse(txt_Config_OffTimerM.Text, out val) && val >= 0 && val <= 59)
                 {
-                    memWork.setData.setModeOffTimerMin = int.Parse(txt_Config_OffTimerM.Text);
+                    memWork.setData.setModeOffTimerMin = val;
                 }
                 else
                 {
@@ -597,7 +597,7 @@ namespace Ft2dAdms8
             {
                 s = dgv_DtmfSelect.Rows[row].Cells[col].Value.ToString();
                 c = s.ToCharArray();
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < SetMode.DTMF_CODE_NUM; i++)
                 {
                     if (i < s.Length)
                     {

@@ -46,28 +46,28 @@ namespace Ft2dAdms8
 
 			// Each grid gets a fixed row count, and column 0 holds a 1-based label, so row i shows
 			// i + 1, for example row 0 shows "C1" or "Bank1".
-			dgv_DtmfSelect.Rows.Add(10);
-			for (i = 0; i < 10; i++)
+			dgv_DtmfSelect.Rows.Add(SetMode.DTMF_CH_NUM);
+			for (i = 0; i < SetMode.DTMF_CH_NUM; i++)
 			{
 				dgv_DtmfSelect.Rows[i].Cells[0].Value = i + 1;
 			}
-			dgv_Category.Rows.Add(5);
-			for (i = 0; i < 5; i++)
+			dgv_Category.Rows.Add(SetMode.WIRES_X_NUM);
+			for (i = 0; i < SetMode.WIRES_X_NUM; i++)
 			{
 				dgv_Category.Rows[i].Cells[0].Value = "C" + (i + 1);
 			}
-			dgv_DP_ID.Rows.Add(24);
-			for (i = 0; i < 24; i++)
+			dgv_DP_ID.Rows.Add(SetMode.DPID_NUM);
+			for (i = 0; i < SetMode.DPID_NUM; i++)
 			{
 				dgv_DP_ID.Rows[i].Cells[0].Value = i + 1;
 			}
-			dgv_MemoryBank.Rows.Add(24);
-			for (i = 0; i < 24; i++)
+			dgv_MemoryBank.Rows.Add(Memory.MEM_BANK_NUM);
+			for (i = 0; i < Memory.MEM_BANK_NUM; i++)
 			{
 				dgv_MemoryBank.Rows[i].Cells[0].Value = "Bank" + (i + 1);
 			}
-			dgv_messageSave.Rows.Add(10);
-			for (i = 0; i < 10; i++)
+			dgv_messageSave.Rows.Add(SetMode.GM_MSG_SAVE_NUM);
+			for (i = 0; i < SetMode.GM_MSG_SAVE_NUM; i++)
 			{
 				dgv_messageSave.Rows[i].Cells[0].Value = (i + 1);
 			}

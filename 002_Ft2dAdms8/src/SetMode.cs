@@ -117,14 +117,13 @@ namespace Ft2dAdms8
         public byte setModeSize;
         public byte setModeGPSLog;
         /// <summary>
-        /// The two bank link tables and their offset tables are each fixed at 24 entries. This is a
-        /// literal, not a named constant, so resizing one means editing each of the four
-        /// declarations.
+        /// The two bank link tables and their offset tables each have one entry per memory bank,
+        /// so they are sized by Memory.MEM_BANK_NUM (24 entries).
         /// </summary>
-        public byte[] setModeBankLink = new byte[24];
-        public int[] setModeBankChNumOffset = new int[24];
-        public byte[] setModeBankLink2 = new byte[24];
-        public int[] setModeBankChNumOffset2 = new int[24];
+        public byte[] setModeBankLink = new byte[Memory.MEM_BANK_NUM];
+        public int[] setModeBankChNumOffset = new int[Memory.MEM_BANK_NUM];
+        public byte[] setModeBankLink2 = new byte[Memory.MEM_BANK_NUM];
+        public int[] setModeBankChNumOffset2 = new int[Memory.MEM_BANK_NUM];
         public byte bandCommonAbandDisp;
         public byte bandCommonBbandDisp;
         public byte bandCommonAbandRcvHold;
@@ -531,7 +530,7 @@ namespace Ft2dAdms8
 
 
             // Bank links are reset byte by byte. The loop bounds come from each array's Length, so
-            // they follow the literal size of 24.
+            // they follow the declared size of Memory.MEM_BANK_NUM.
             for (int i = 0; i < setModeBankLink.Length; i++) setModeBankLink[i] = 0x00;
             for (int i = 0; i < setModeBankChNumOffset.Length; i++) setModeBankChNumOffset[i] = 0;
             for (int i = 0; i < setModeBankLink2.Length; i++) setModeBankLink2[i] = 0x00;
