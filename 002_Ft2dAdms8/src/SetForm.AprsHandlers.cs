@@ -375,9 +375,8 @@ namespace Ft2dAdms8
             memWork.memData.BbandSingle.FreqScan = (byte)cmb_Scan_BbandWidthVfo.SelectedIndex;
         }
 
-        private void cmb_TxRx_DialKnob_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_Config_DialKnob_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The designer attaches this handler to cmb_Config_DialKnob.
             memWork.setData.setModeDialKnob = (byte)cmb_Config_DialKnob.SelectedIndex;
         }
 

@@ -597,7 +597,7 @@ namespace Ft2dAdms8
             resources.GetString("cmb_TX_DG_ID.Items98"),
             resources.GetString("cmb_TX_DG_ID.Items99")});
             this.cmb_TX_DG_ID.Name = "cmb_TX_DG_ID";
-            this.cmb_TX_DG_ID.SelectedIndexChanged += new System.EventHandler(this.cmb_Digital_SqlCode_SelectedIndexChanged);
+            this.cmb_TX_DG_ID.SelectedIndexChanged += new System.EventHandler(this.cmb_TX_DG_ID_SelectedIndexChanged);
             // 
             // lbl_TX_DG_ID
             // 
@@ -735,7 +735,7 @@ namespace Ft2dAdms8
             resources.GetString("cmb_RX_DG_ID.Items98"),
             resources.GetString("cmb_RX_DG_ID.Items99")});
             this.cmb_RX_DG_ID.Name = "cmb_RX_DG_ID";
-            this.cmb_RX_DG_ID.SelectedIndexChanged += new System.EventHandler(this.cmb_Digital_SqlType_SelectedIndexChanged);
+            this.cmb_RX_DG_ID.SelectedIndexChanged += new System.EventHandler(this.cmb_RX_DG_ID_SelectedIndexChanged);
             // 
             // lbl_RX_DG_ID
             // 

@@ -493,7 +493,7 @@ namespace Ft2dAdms8
             resources.GetString("cmb_Config_DialKnob.Items"),
             resources.GetString("cmb_Config_DialKnob.Items1")});
             this.cmb_Config_DialKnob.Name = "cmb_Config_DialKnob";
-            this.cmb_Config_DialKnob.SelectedIndexChanged += new System.EventHandler(this.cmb_TxRx_DialKnob_SelectedIndexChanged);
+            this.cmb_Config_DialKnob.SelectedIndexChanged += new System.EventHandler(this.cmb_Config_DialKnob_SelectedIndexChanged);
             // 
             // label48
             // 

@@ -737,12 +737,12 @@ namespace Ft2dAdms8
             }
         }
 
-        private void cmb_Digital_SqlType_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_RX_DG_ID_SelectedIndexChanged(object sender, EventArgs e)
         {
             memWork.setData.dgidRX = (byte)cmb_RX_DG_ID.SelectedIndex;
         }
 
-        private void cmb_Digital_SqlCode_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_TX_DG_ID_SelectedIndexChanged(object sender, EventArgs e)
         {
             memWork.setData.dgidTX = (byte)cmb_TX_DG_ID.SelectedIndex;
         }
