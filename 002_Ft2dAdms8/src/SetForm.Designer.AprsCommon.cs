@@ -524,7 +524,7 @@ namespace Ft2dAdms8
 			resources.ApplyResources(this.txt_AprsCommon_Callsign, "txt_AprsCommon_Callsign");
 			this.txt_AprsCommon_Callsign.Name = "txt_AprsCommon_Callsign";
 			this.txt_AprsCommon_Callsign.TextChanged += new System.EventHandler(this.txt_AprsCommon_Callsign_TextChanged);
-			this.txt_AprsCommon_Callsign.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+			this.txt_AprsCommon_Callsign.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
 			this.txt_AprsCommon_Callsign.Validating += new System.ComponentModel.CancelEventHandler(this.txt_AprsCommon_Callsign_Validating);
 			// 
 			// lbl_AprsCommon_Callsign

@@ -93,7 +93,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P88, "txt_DigiPath_P88");
             this.txt_DigiPath_P88.Name = "txt_DigiPath_P88";
             this.txt_DigiPath_P88.TextChanged += new System.EventHandler(this.txt_DigiPath_P88_TextChanged);
-            this.txt_DigiPath_P88.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P88.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P88.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P88_Validating);
             // 
             // txt_DigiPath_P87
@@ -102,7 +102,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P87, "txt_DigiPath_P87");
             this.txt_DigiPath_P87.Name = "txt_DigiPath_P87";
             this.txt_DigiPath_P87.TextChanged += new System.EventHandler(this.txt_DigiPath_P87_TextChanged); 
-            this.txt_DigiPath_P87.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P87.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P87.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P87_Validating);
             // 
             // txt_DigiPath_P86
@@ -111,7 +111,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P86, "txt_DigiPath_P86");
             this.txt_DigiPath_P86.Name = "txt_DigiPath_P86";
             this.txt_DigiPath_P86.TextChanged += new System.EventHandler(this.txt_DigiPath_P86_TextChanged); 
-            this.txt_DigiPath_P86.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P86.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P86.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P86_Validating);
             // 
             // txt_DigiPath_P85
@@ -120,7 +120,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P85, "txt_DigiPath_P85");
             this.txt_DigiPath_P85.Name = "txt_DigiPath_P85";
             this.txt_DigiPath_P85.TextChanged += new System.EventHandler(this.txt_DigiPath_P85_TextChanged); 
-            this.txt_DigiPath_P85.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P85.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P85.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P85_Validating);
             // 
             // txt_DigiPath_P84
@@ -129,7 +129,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P84, "txt_DigiPath_P84");
             this.txt_DigiPath_P84.Name = "txt_DigiPath_P84";
             this.txt_DigiPath_P84.TextChanged += new System.EventHandler(this.txt_DigiPath_P84_TextChanged); 
-            this.txt_DigiPath_P84.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P84.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P84.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P84_Validating);
             // 
             // txt_DigiPath_P83
@@ -138,7 +138,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P83, "txt_DigiPath_P83");
             this.txt_DigiPath_P83.Name = "txt_DigiPath_P83";
             this.txt_DigiPath_P83.TextChanged += new System.EventHandler(this.txt_DigiPath_P83_TextChanged); 
-            this.txt_DigiPath_P83.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P83.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P83.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P83_Validating);
             // 
             // txt_DigiPath_P82
@@ -147,7 +147,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P82, "txt_DigiPath_P82");
             this.txt_DigiPath_P82.Name = "txt_DigiPath_P82";
             this.txt_DigiPath_P82.TextChanged += new System.EventHandler(this.txt_DigiPath_P82_TextChanged); 
-            this.txt_DigiPath_P82.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P82.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P82.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P82_Validating);
             // 
             // txt_DigiPath_P81
@@ -156,7 +156,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P81, "txt_DigiPath_P81");
             this.txt_DigiPath_P81.Name = "txt_DigiPath_P81";
             this.txt_DigiPath_P81.TextChanged += new System.EventHandler(this.txt_DigiPath_P81_TextChanged); 
-            this.txt_DigiPath_P81.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P81.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P81.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P81_Validating);
             // 
             // txt_DigiPath_P72
@@ -165,7 +165,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P72, "txt_DigiPath_P72");
             this.txt_DigiPath_P72.Name = "txt_DigiPath_P72";
             this.txt_DigiPath_P72.TextChanged += new System.EventHandler(this.txt_DigiPath_P72_TextChanged); 
-            this.txt_DigiPath_P72.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P72.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P72.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P72_Validating);
             // 
             // txt_DigiPath_P71
@@ -174,7 +174,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P71, "txt_DigiPath_P71");
             this.txt_DigiPath_P71.Name = "txt_DigiPath_P71";
             this.txt_DigiPath_P71.TextChanged += new System.EventHandler(this.txt_DigiPath_P71_TextChanged); 
-            this.txt_DigiPath_P71.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P71.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P71.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P71_Validating);
             // 
             // txt_DigiPath_P62
@@ -184,7 +184,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P62, "txt_DigiPath_P62");
             this.txt_DigiPath_P62.Name = "txt_DigiPath_P62";
             this.txt_DigiPath_P62.TextChanged += new System.EventHandler(this.txt_DigiPath_P62_TextChanged); 
-            this.txt_DigiPath_P62.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P62.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P62.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P62_Validating);
             // 
             // txt_DigiPath_P61
@@ -193,7 +193,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P61, "txt_DigiPath_P61");
             this.txt_DigiPath_P61.Name = "txt_DigiPath_P61";
             this.txt_DigiPath_P61.TextChanged += new System.EventHandler(this.txt_DigiPath_P61_TextChanged); 
-            this.txt_DigiPath_P61.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P61.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P61.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P61_Validating);
             // 
             // txt_DigiPath_P52
@@ -202,7 +202,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P52, "txt_DigiPath_P52");
             this.txt_DigiPath_P52.Name = "txt_DigiPath_P52";
             this.txt_DigiPath_P52.TextChanged += new System.EventHandler(this.txt_DigiPath_P52_TextChanged); 
-            this.txt_DigiPath_P52.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P52.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P52.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P52_Validating);
             // 
             // txt_DigiPath_P51
@@ -211,7 +211,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P51, "txt_DigiPath_P51");
             this.txt_DigiPath_P51.Name = "txt_DigiPath_P51";
             this.txt_DigiPath_P51.TextChanged += new System.EventHandler(this.txt_DigiPath_P51_TextChanged); 
-            this.txt_DigiPath_P51.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P51.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P51.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P51_Validating);
             // 
             // txt_DigiPath_P42
@@ -220,7 +220,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P42, "txt_DigiPath_P42");
             this.txt_DigiPath_P42.Name = "txt_DigiPath_P42";
             this.txt_DigiPath_P42.TextChanged += new System.EventHandler(this.txt_DigiPath_P42_TextChanged); 
-            this.txt_DigiPath_P42.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P42.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P42.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P42_Validating);
             // 
             // txt_DigiPath_P41
@@ -229,7 +229,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_DigiPath_P41, "txt_DigiPath_P41");
             this.txt_DigiPath_P41.Name = "txt_DigiPath_P41";
             this.txt_DigiPath_P41.TextChanged += new System.EventHandler(this.txt_DigiPath_P41_TextChanged); 
-            this.txt_DigiPath_P41.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ2_KeyPress);
+            this.txt_DigiPath_P41.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphen_KeyPress);
             this.txt_DigiPath_P41.Validating += new System.ComponentModel.CancelEventHandler(this.txt_DigiPath_P41_Validating);
             // 
             // txt_DigiPath_P32

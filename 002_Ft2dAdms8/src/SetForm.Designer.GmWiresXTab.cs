@@ -411,7 +411,7 @@ namespace Ft2dAdms8
             resources.ApplyResources(this.txt_Gm_CallSign, "txt_Gm_CallSign");
             this.txt_Gm_CallSign.Name = "txt_Gm_CallSign";
             this.txt_Gm_CallSign.TextChanged += new System.EventHandler(this.txt_Gm_CallSign_TextChanged);
-            this.txt_Gm_CallSign.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZ3_KeyPress);
+            this.txt_Gm_CallSign.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_09AZHyphenSlash_KeyPress);
             // 
             // lbl_Gm_CallSign
             // 

@@ -394,7 +394,7 @@ namespace Ft2dAdms8
         //
         // NumをBCDへ変換()
         //
-        byte conv_NumToBcd(int bcdNum)
+        byte conv_NumToBcd(int num)
         {
             byte wkNum;
             byte wk10;
@@ -404,16 +404,16 @@ namespace Ft2dAdms8
             // Values of 10 and up are split through their decimal text, so carray[0] is the tens
             // digit and carray[1] the units digit. Values below 10 go straight into the low nibble
             // with a zero high nibble.
-            if (bcdNum >= 10)
+            if (num >= 10)
             {
-	            char[] carray = bcdNum.ToString().ToCharArray();
+	            char[] carray = num.ToString().ToCharArray();
                 wk10 = byte.Parse(carray[0].ToString());
 	            wkNum = byte.Parse(carray[1].ToString());
             }
             else
             {
 	            wk10 = 0;
-	            wkNum = (byte)bcdNum;
+	            wkNum = (byte)num;
             }
 
             // Shifting the tens digit left by 4 places it in the high nibble. For 5 tens this

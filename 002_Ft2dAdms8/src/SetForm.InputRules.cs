@@ -271,7 +271,7 @@ namespace Ft2dAdms8
             return (c >= '0' && c <= '9') || (c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z');
         }
 
-        private void txt_09AZ2_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_09AZHyphen_KeyPress(object sender, KeyPressEventArgs e)
         {
             // APRS callsign and digipath boxes: 0-9, A-Z and '-' for the SSID, as in "WIDE1-1".
             if (e.KeyChar != (char)Keys.Back && !isAsciiAlphaNum(e.KeyChar) && e.KeyChar != '-')
@@ -280,7 +280,7 @@ namespace Ft2dAdms8
             }
         }
 
-        private void txt_09AZ3_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_09AZHyphenSlash_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Digital-mode callsign box, stored unchecked: 0-9, A-Z, '-' and '/' for a suffix such as "/P".
             if (e.KeyChar != (char)Keys.Back && !isAsciiAlphaNum(e.KeyChar) && e.KeyChar != '-' && e.KeyChar != '/')
